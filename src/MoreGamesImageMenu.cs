@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class MoreGamesImageMenu : MenuMoreGamesButton {
-    public void Init() {
+    public override void Init() {
         Background = BackgroundType.CustomBackground;
         base.Init();
     }
